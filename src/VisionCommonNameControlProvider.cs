@@ -1,4 +1,3 @@
-using System.CodeDom;
 using System.Linq;
 using System.Threading.Tasks;
 using NationalInstruments.Core;
